@@ -35,8 +35,9 @@ namespace FreeFall_Protection.Tests
             Resources.Culture = new CultureInfo("it-IT");
             try
             {
-                Assert.IsType<Icon>(Resources.DralaTor_Icon_16x16);
-                Assert.Equal(16, Resources.DralaTor_Icon_16x16.Width);
+                Icon icon = Resources.DralaTor_Icon_16x16;
+                Assert.IsType<Icon>(icon);
+                Assert.Equal(16, icon.Width);
             }
             finally
             {
